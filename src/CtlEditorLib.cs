@@ -1,0 +1,75 @@
+namespace CtlEditorLib
+{
+	using System;
+	using System.Collections;
+	using System.Runtime.InteropServices;
+	using System.Runtime.InteropServices.ComTypes;
+
+[ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
+public sealed class _DCtlEditorEvents_SinkHelper : _DCtlEditorEvents
+{
+	/// <summary>
+	/// Cookie returned when this sink is advised; zero until then.
+	/// </summary>
+	public int m_dwCookie;
+
+	internal _DCtlEditorEvents_SinkHelper()
+	{
+		m_dwCookie = 0;
+	}
+}
+
+internal sealed partial class _DCtlEditorEvents_EventProvider : _DCtlEditorEvents_Event, IDisposable
+{
+	private IConnectionPointContainer m_ConnectionPointContainer;
+	private ArrayList m_aEventSinkHelpers;
+	private IConnectionPoint m_ConnectionPoint;
+
+	private void Init()
+	{
+		IConnectionPoint connectionPoint = null;
+		// Interface id of the control's event source, passed to FindConnectionPoint to get the
+		// single connection point that the sinks attach to.
+		Guid eventsIid = new Guid(new byte[] { 109, 108, 190, 12, 206, 69, 98, 67, 166, 41, 88, 123, 143, 201, 229, 9 });
+		m_ConnectionPointContainer.FindConnectionPoint(ref eventsIid, out connectionPoint);
+		m_ConnectionPoint = connectionPoint;
+		// Sink helpers are only tracked here; Init must run before any sink is added.
+		m_aEventSinkHelpers = new ArrayList();
+	}
+
+	public _DCtlEditorEvents_EventProvider(object eventSource)
+	{
+		// The cast throws InvalidCastException when the source object does not expose connection
+		// points.
+		m_ConnectionPointContainer = (IConnectionPointContainer)eventSource;
+	}
+
+	public void Dispose()
+	{
+		// Shares its cleanup with the finalizer, then suppresses finalization so it does not run
+		// twice.
+		Finalize();
+		GC.SuppressFinalize(this);
+	}
+}
+
+[Guid("29beb64b-4db5-42e9-92dc-507f13c7c6f2")]
+public enum CX_CTLEDITOR_ENTERSTYLE
+{
+	CX_CTLEDITOR_DEF,
+	CX_CTLEDITOR_CAPP
+}
+
+[Guid("f597103b-903f-49c0-9d31-a3061a919dc2")]
+public enum CX_CTLEDITOR_NOTIFY
+{
+	NOTIFY_LMOUSEBUTTON,
+	NOTIFY_MMOUSEBUTTON,
+	NOTIFY_RMOUSEBUTTON,
+	NOTIFY_EDGE_UP,
+	NOTIFY_EDGE_DOWN,
+	NOTIFY_EDGE_LEFT,
+	NOTIFY_EDGE_RIGHT
+}
+
+}
