@@ -5,6 +5,28 @@ namespace CtlEditorLib
 	using System.Runtime.InteropServices;
 	using System.Runtime.InteropServices.ComTypes;
 
+/// <summary>
+/// The control's source dispinterface. The connection point that _DCtlEditorEvents_EventProvider
+/// finds is asked for by this IID.
+/// </summary>
+[ComImport, Guid("0CBE6C6D-45CE-4362-A629-587B8FC9E509"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
+public interface _DCtlEditorEvents
+{
+}
+
+[ComEventInterface(typeof(_DCtlEditorEvents), typeof(_DCtlEditorEvents_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden)]
+public interface _DCtlEditorEvents_Event
+{
+}
+
+/// <summary>
+/// Coclass interface: <c>new CtlEditor()</c> creates a CtlEditorClass.
+/// </summary>
+[ComImport, Guid("9CDC2C69-DD9C-4170-92DC-E6C737B2AB0F"), CoClass(typeof(CtlEditorClass))]
+public interface CtlEditor : _DCtlEditor, _DCtlEditorEvents_Event
+{
+}
+
 [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
 public sealed class _DCtlEditorEvents_SinkHelper : _DCtlEditorEvents
 {
@@ -50,6 +72,22 @@ internal sealed partial class _DCtlEditorEvents_EventProvider : _DCtlEditorEvent
 		// twice.
 		Finalize();
 		GC.SuppressFinalize(this);
+	}
+
+	/// <summary>
+	/// Unadvises every sink helper and drops the connection point; does nothing before Init.
+	/// </summary>
+	public void Finalize()
+	{
+		if (m_ConnectionPoint == null)
+		{
+			return;
+		}
+		foreach (_DCtlEditorEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+		{
+			m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+		}
+		m_ConnectionPoint = null;
 	}
 }
 
