@@ -68,21 +68,21 @@ namespace CtlEditorStubs
 
         public void Paste()
         {
-            if (m_isReadOnly != 0)
+            if (m_isReadOnly != 0 || m_clipboard.Length == 0)
             {
                 return;
             }
             string pasted = m_clipboard;
             foreach (ICxCtlEditorReactor reactor in m_reactors.ToArray())
             {
-                pasted = reactor.OnCtleditorPaste(pasted, m_id);
+                pasted = reactor.OnCtleditorPaste(pasted, m_id) ?? "";
             }
             Change(m_selected ? pasted : m_text + pasted);
         }
 
         void Restore(Stack<string> from, Stack<string> to)
         {
-            if (from.Count > 0)
+            if (from.Count > 0 && m_isReadOnly == 0)
             {
                 to.Push(m_text);
                 m_text = from.Pop();
