@@ -9,7 +9,7 @@ namespace CtlEditorLib {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("CtlEditorLib._DCtlEditorEvents\0\0")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(34)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     [System.Runtime.InteropServices.GuidAttribute("96A276A1-A552-4DEE-BE1C-767A40BA726E")]
     public class CtlEditorClass : _DCtlEditor, CtlEditor, _DCtlEditorEvents_Event {
         

@@ -3,13 +3,13 @@ namespace CtlEditorLib {
     
     
     /// <summary>
-    /// TypeLibType 4096 is the dispatchable flag, and InterfaceType 2 makes this a pure dispatch
+    /// The FDispatchable flag and InterfaceIsIDispatch make this a pure dispatch
     /// interface. Every call is therefore routed through IDispatch by the DispId on each member,
     /// not by the member's position. Members can be reordered here, but no DispId may be changed or
     /// reused, or calls will reach the wrong method of the control.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("9CDC2C69-DD9C-4170-92DC-E6C737B2AB0F")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface _DCtlEditor {
