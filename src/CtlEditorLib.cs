@@ -49,12 +49,10 @@ internal sealed partial class _DCtlEditorEvents_EventProvider : _DCtlEditorEvent
 
 	private void Init()
 	{
-		IConnectionPoint connectionPoint = null;
 		// Interface id of the control's event source, passed to FindConnectionPoint to get the
 		// single connection point that the sinks attach to.
 		Guid eventsIid = new Guid(new byte[] { 109, 108, 190, 12, 206, 69, 98, 67, 166, 41, 88, 123, 143, 201, 229, 9 });
-		m_ConnectionPointContainer.FindConnectionPoint(ref eventsIid, out connectionPoint);
-		m_ConnectionPoint = connectionPoint;
+		m_ConnectionPointContainer.FindConnectionPoint(ref eventsIid, out m_ConnectionPoint);
 		// Sink helpers are only tracked here; Init must run before any sink is added.
 		m_aEventSinkHelpers = new ArrayList();
 	}
